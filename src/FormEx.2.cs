@@ -479,8 +479,7 @@ namespace zimeiti
                 string filename = user + "-" + trade_code + "-" + title;
                 Global.setdfilename(filename);
                 string filepath = Global.getdir + filename;
-                HttpDldFile hdf = new HttpDldFile();
-                bool dsq = hdf.Download(dlurl, filepath);
+                bool dsq = HttpDownload(dlurl, filepath);
                 if(dsq == true)
                 {
                     this.pictureBox_cczt.Visible = false;
@@ -610,8 +609,7 @@ namespace zimeiti
                     string trade_code = temparr[4];
                     Global.setdfilename(title);
                     string filepath = Global.getdir + user+"-"+trade_code+"-" + title;
-                    HttpDldFile hdf = new HttpDldFile();
-                    bool dsq = hdf.Download(dlurl, filepath);
+                    bool dsq = HttpDownload(dlurl, filepath);
                     if (dsq == true)
                     {
                         string newpath = Path.GetDirectoryName(Global.getdir);

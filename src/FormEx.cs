@@ -20,6 +20,98 @@ namespace zimeiti
 {
     public partial class FormEx : FormBase
     {
+        private ChromiumWebBrowser browser;
+        private ChromiumWebBrowser browser_sen;
+        private ChromiumWebBrowser browser_common;
+        //购买注册码的页面
+        private string payurl = "http://www.vendor.example/#pricingWrap";
+        //选择的知网论文文档
+        private string docfile = "";
+        //上传至阿里的文档名称
+        private string filename = "";
+
+        public FormEx()
+        {
+            InitializeComponent();
+
+            //用户工作目录
+            string dir = Path.Combine(Application.StartupPath, "user");
+            Directory.CreateDirectory(dir);
+            Global.setdir(dir + Path.DirectorySeparatorChar);
+            //机器码
+            Global.setjiqima(Environment.MachineName);
+            getprice();
+
+            //修改结果页面
+            browser = new ChromiumWebBrowser("about:blank");
+            browser.MenuHandler = new MenuHandler();
+            browser.RegisterJsObject("bound", new BoundObject());
+            browser.Location = new Point(0, 35);
+            browser.Size = new Size(tabPage_result.Width, tabPage_result.Height - 35);
+            browser.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+            tabPage_result.Controls.Add(browser);
+            //句子修改页面
+            browser_sen = new ChromiumWebBrowser("about:blank");
+            browser_sen.MenuHandler = new MenuHandler();
+            browser_sen.RegisterJsObject("boundsen", new BoundObjectSen());
+            browser_sen.Dock = DockStyle.Fill;
+            panel_senxg.Controls.Add(browser_sen);
+            //通用页面
+            browser_common = new ChromiumWebBrowser("about:blank");
+            browser_common.MenuHandler = new MenuHandler();
+            browser_common.RegisterJsObject("boundcommon", new BoundObjectCommon());
+            browser_common.Dock = DockStyle.Fill;
+            tabPage_broswer.Controls.Add(browser_common);
+            browser_common.BringToFront();
+        }
+
+        /// <summary>
+        /// 从服务器读取各种查重的价格
+        /// </summary>
+        private void getprice()
+        {
+            IDictionary<string, Func<string, string>> setprice = new Dictionary<string, Func<string, string>>
+            {
+                { "cnki-pmlc", Global.setcnki_pmlc_price }, { "cnki-xuewei", Global.setcnki_xuewei_price },
+                { "cnki-vip", Global.setcnki_vip_price }, { "cnki-qk", Global.setcnki_qk_price },
+                { "cnki-xfj", Global.setcnki_xfj_price }, { "cnki-dfj", Global.setcnki_dfj_price },
+                { "paperpass", Global.setpaperpass_price }, { "wanfang", Global.setwanfang_price },
+                { "weipu", Global.setweipu_price }, { "gocheck", Global.setgocheck_price },
+                { "paperright", Global.setpaperright_price }, { "paperyy", Global.setpaperyy_price },
+                { "checkpass", Global.setcheckpass_price }, { "turnitin-gj", Global.setturnitin_gj_price },
+                { "turnitin-uk", Global.setturnitin_uk_price }
+            };
+            try
+            {
+                HttpWebResponse rsp = MyHttp.CreateGetHttpResponse("http://zx.thesisdesk.example/get-cc-price", null, null, null);
+                StreamReader sr = new StreamReader(rsp.GetResponseStream());
+                //每行：查重类型#价格
+                foreach (string line in sr.ReadToEnd().Split('\n'))
+                {
+                    string[] price = line.Trim().Split('#');
+                    if (price.Length == 2 && setprice.ContainsKey(price[0]))
+                    {
+                        setprice[price[0]](price[1]);
+                    }
+                }
+            }
+            catch (WebException ex)
+            {
+                Console.Write(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// 把从C#传给JS的message消息交给通用浏览器执行，然后清空
+        /// </summary>
+        private void sendmsg()
+        {
+            if (Global.getmb.Length > 0)
+            {
+                browser_common.ExecuteScriptAsync(Global.getmb);
+                Global.setmb("");
+            }
+        }
 
         /// <summary>
         /// 上传文件至阿里OSS
