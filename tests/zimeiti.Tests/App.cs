@@ -1,0 +1,92 @@
+// 测试辅助：进程内启动后端替代，经 http_proxy 指向它；在界面线程上打开主窗口、按名字找控件、处理模态窗口。
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace zimeiti.Tests
+{
+    static class App
+    {
+        public static readonly string Opened = Path.GetTempFileName();
+        public static readonly List<string> Messages = new List<string>();
+        public static Action<Form> Modal;
+        static readonly string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../.."));
+
+        static App()
+        {
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            Server.BackEnd.Start(port);
+            Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+            //xdg-open 记下交给系统浏览器或资源管理器的地址
+            string bin = Path.Combine(Path.GetTempPath(), "zimeiti-bin");
+            Directory.CreateDirectory(bin);
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$@\" >> " + Opened + "\n");
+            System.Diagnostics.Process.Start("chmod", "+x " + Path.Combine(bin, "xdg-open")).WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Path.Combine(root, "stubs/bin") + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        public static FormEx Open()
+        {
+            Messages.Clear();
+            Modal = null;
+            FormEx form = new FormEx();
+            form.Show();
+            System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
+            watch.Tick += (s, e) => CloseModal();
+            form.FormClosed += (s, e) => watch.Dispose();
+            return form;
+        }
+
+        //关闭消息框并记下其内容；其他模态窗口交给测试的 Modal
+        static void CloseModal()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (f.GetType().Name == "MessageBoxForm")
+                {
+                    Messages.Add(string.Join(" ", f.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))));
+                    f.Close();
+                }
+                else if (f.Modal && Modal != null)
+                {
+                    Action<Form> act = Modal;
+                    Modal = null;
+                    act(f);
+                }
+            }
+        }
+
+        public static T Get<T>(this Form form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        public static void Press(this Form form, string name)
+        {
+            form.Get<Control>(name).GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.Get<Control>(name), new object[] { EventArgs.Empty });
+        }
+
+        public static void Pump(Func<bool> until, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!until() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+    }
+}
