@@ -10,6 +10,12 @@ namespace zimeiti
     /// </summary>
     public class MyHttp
     {
+        //调用方读完响应后不关闭；Mono 要到关闭时才释放连接，所以不限连接数
+        static MyHttp()
+        {
+            ServicePointManager.DefaultConnectionLimit = int.MaxValue;
+        }
+
         /// <summary>
         /// 创建GET方式的HTTP请求
         /// </summary>

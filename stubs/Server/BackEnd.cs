@@ -163,7 +163,7 @@ namespace Server
                 case "/util/get-asyn-word":
                     string sentence = Regex.Match(form["content"], "<body>(.*)</body>", RegexOptions.Singleline).Groups[1].Value;
                     return "<html><body>" + string.Concat(Regex.Matches(sentence, @"[A-Za-z0-9]+|\S").Cast<Match>()
-                        .Select(m => "<span class=\"word\">" + WebUtility.HtmlEncode(m.Value) + "</span>")) + "</body></html>";
+                        .Select(m => "<span class=\"word\">" + System.Security.SecurityElement.Escape(m.Value) + "</span>")) + "</body></html>";
                 case "/util/send-selec-sen":
                 case "/util/send-tongyi-word":
                     Records.Add(path + " " + form["content"]);

@@ -6,6 +6,8 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
+using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -41,11 +43,13 @@ namespace zimeiti.Tests
         {
             Messages.Clear();
             Modal = null;
+            //订单编号是 用户编号-秒数：每个测试换一个用户，免得同一秒的订单重号
+            Global.setuid(Guid.NewGuid().ToString("N").Substring(0, 8));
             FormEx form = new FormEx();
             form.Show();
             System.Windows.Forms.Timer watch = new System.Windows.Forms.Timer { Interval = 50, Enabled = true };
             watch.Tick += (s, e) => CloseModal();
-            form.FormClosed += (s, e) => watch.Dispose();
+            form.Disposed += (s, e) => watch.Dispose();
             return form;
         }
 
@@ -77,6 +81,47 @@ namespace zimeiti.Tests
         public static void Press(this Form form, string name)
         {
             form.Get<Control>(name).GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.Get<Control>(name), new object[] { EventArgs.Empty });
+        }
+
+        //私有字段和方法：浏览器、定时器、定时器和后台任务的处理
+        public static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        public static object Call(object target, string name, params object[] args)
+        {
+            return target.GetType().GetMethod(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
+        }
+
+        //页面用的绑定对象
+        public static object Bound(FormEx form, string browser, string name)
+        {
+            return Field<Dictionary<string, object>>(Field<object>(form, browser), "jsObjects")[name];
+        }
+
+        //控件的提示文字：找到 MouseEnter 时设置的 ToolTip
+        public static string Tip(this Form form, string name)
+        {
+            Control c = form.Get<Control>(name);
+            Call(c, "OnMouseEnter", EventArgs.Empty);
+            EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c);
+            object key = typeof(Control).GetField("MouseEnterEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            return events[key].GetInvocationList().Select(d => d.Target).OfType<ToolTip>().Last().GetToolTip(c);
+        }
+
+        //测试自己的调用：把订单标为已付款
+        public static void MarkPaid(string code)
+        {
+            MyHttp.CreatePostHttpResponse("http://zx.thesisdesk.example/test/mark-paid", new Dictionary<string, string> { { "trade-code", code } }, null, null, Encoding.UTF8, null).Close();
+        }
+
+        //经程序自己的上传存一个对象
+        public static void Store(string key, string text)
+        {
+            string file = Path.GetTempFileName();
+            File.WriteAllText(file, text);
+            Assert.True(FormEx.ossUpload(key, file));
         }
 
         public static void Pump(Func<bool> until, int ms = 5000)
