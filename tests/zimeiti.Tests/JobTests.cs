@@ -55,14 +55,24 @@ namespace zimeiti.Tests
         [Fact]
         public void PickService()
         {
+            string[,] services = {
+                { "button_cnki_pmlc", "cnki-pmlc", "3.00" }, { "button_cnki_xuewei", "cnki-xuewei", "4.00" }, { "button_cnki_vip", "cnki-vip", "3.50" },
+                { "button_cnki_qikan", "cnki-qk", "2.50" }, { "button_cnki_fj", "cnki-xfj", "2.00" }, { "button_cnki_dfj", "cnki-dfj", "3.00" },
+                { "button_paperpass", "paperpass", "1.50" }, { "button_wanfang", "wanfang", "1.00" }, { "button_vip", "weipu", "1.20" },
+                { "button_gocheck", "gocheck", "0.80" }, { "button_paperright", "paperright", "0.60" }, { "button_paperyy", "paperyy", "0.50" },
+                { "button_checkpass", "checkpass", "0.80" }, { "button_turnitin_gj", "turnitin-gj", "5.00" }, { "button_turnitin_uk", "turnitin-uk", "6.00" } };
             using (FormEx form = App.Open())
             {
-                form.Press("button_cnki_xuewei");
-                Assert.Equal("中国知网学位版", form.Get<Label>("label_cc_type").Text);
-                Assert.Equal("4.00元/千字符", form.Get<Label>("label_cc_cnki_price").Text);
-                Assert.Equal("tabPage_cnki_upload", Tab(form));
-                Assert.Equal("cnki-xuewei", Global.getcctype);
-                Assert.Equal("万方论文查重：1.00元/千字符", form.Tip("button_wanfang"));
+                for (int i = 0; i < 15; i++)
+                {
+                    form.Press(services[i, 0]);
+                    bool cnki = i < 6;
+                    Assert.Equal(services[i, 1], Global.getcctype);
+                    Assert.Equal(cnki ? "tabPage_cnki_upload" : "tabPage_other_upload", Tab(form));
+                    Assert.Equal(Global.getcctypeZH, form.Get<Label>(cnki ? "label_cc_type" : "label_cco_type").Text);
+                    Assert.Equal(services[i, 2] + "元/千字符", form.Get<Label>(cnki ? "label_cc_cnki_price" : "label_cc_other_price").Text);
+                    Assert.EndsWith("：" + services[i, 2] + "元/千字符", form.Tip(services[i, 0]));
+                }
             }
         }
 
