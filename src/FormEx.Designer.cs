@@ -619,10 +619,11 @@ namespace zimeiti
             this.label_lw_status_t.Location = new Point(20, 230);
             this.label_lw_status_t.Name = "label_lw_status_t";
             this.label_lw_status_t.Size = new Size(80, 20);
-            this.label_lw_status_t.Text = "等待付款：";
+            this.label_lw_status_t.Text = "查重状态：";
             this.label_lw_status.Location = new Point(100, 230);
             this.label_lw_status.Name = "label_lw_status";
             this.label_lw_status.Size = new Size(600, 20);
+            this.label_lw_status.Text = "等待付款";
             this.pictureBox_cczt.Location = new Point(710, 230);
             this.pictureBox_cczt.Name = "pictureBox_cczt";
             this.pictureBox_cczt.Size = new Size(30, 30);
