@@ -270,10 +270,9 @@ namespace zimeiti.Tests
         {
             using (FormEx form = App.Open())
             {
-                App.Store("full-" + Guid.NewGuid().ToString("N") + ".txt", "全文[enter]第二段。。");
+                string shown = null;
                 object page = App.Bound(form, "browser", "bound");
                 App.Call(page, "setalltext", "全文[enter]第二段。。");
-                string shown = null;
                 App.Modal = f =>
                 {
                     shown = f.Get<TextBox>("textBox_alltext").Text;
@@ -284,6 +283,18 @@ namespace zimeiti.Tests
                 Assert.Equal("全文\r\n    第二段。", shown);
                 App.Pump(() => !Global.getcopyalltext);
                 Assert.Equal("全文\r\n    第二段。", Clipboard.GetText());
+
+                string key = "full-" + Guid.NewGuid().ToString("N") + ".txt";
+                App.Store(key, "服务器上的全文");
+                object common = App.Bound(form, "browser_common", "boundcommon");
+                App.Call(common, "settexturl", key);
+                App.Modal = f =>
+                {
+                    shown = f.Get<TextBox>("textBox_alltext").Text;
+                    f.Close();
+                };
+                App.Call(common, "showalltextform");
+                Assert.Equal("服务器上的全文", shown);
             }
         }
 
