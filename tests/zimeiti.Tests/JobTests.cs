@@ -251,13 +251,20 @@ namespace zimeiti.Tests
                 App.Call(page, "setallsen", "今天气候很好");
                 App.Call(page, "showallsenform");
                 App.Call(page, "setword", "天气");
+                App.Call(page, "setlx", 100);
+                App.Call(page, "setly", 200);
+                string word = null;
+                System.Drawing.Point at = System.Drawing.Point.Empty;
                 App.Modal = f =>
                 {
-                    Assert.Equal("天气", f.Get<TextBox>("textBox_word").Text);
+                    at = f.Location;
+                    word = f.Get<TextBox>("textBox_word").Text;
                     f.Get<TextBox>("textBox_word").Text = "气候";
                     f.Press("button_ok");
                 };
                 App.Call(page, "showbianjisenform");
+                Assert.Equal(new System.Drawing.Point(Global.getfsx + 130, Global.getfsy + 150), at);
+                Assert.Equal("天气", word);
                 App.Pump(() => form.Get<Label>("label_chayi_5").Text == "0.333");
                 Assert.Equal("0.333", form.Get<Label>("label_chayi_5").Text);
                 App.Pump(() => Server.BackEnd.Records.Contains("/util/send-tongyi-word <jqm>" + Global.getjiqima + "</jqm><word1>天气</word1><word>气候</word>"));
@@ -379,11 +386,17 @@ namespace zimeiti.Tests
         {
             using (FormEx form = App.Open())
             {
-                form.Press("label_wt");
-                Assert.Equal("http://help.bribero.example/", Page(form, "browser_common"));
-                Assert.Equal("tabPage_broswer", Tab(form));
-                form.Press("label_getzcm");
-                Assert.Equal("http://www.vendor.example/#pricingWrap", Page(form, "browser_common"));
+                string[,] pages = {
+                    { "label_jc", "http://help.bribero.example/showdoc/index.php?s=/1&page_id=1" }, { "label_wt", "http://help.bribero.example/" },
+                    { "label_kefu", "http://chat.bribero.example/schat.php" }, { "label_homeurl", "http://www.bribero.example/" },
+                    { "button_gmzcm", "http://www.vendor.example/#pricingWrap" }, { "button_cc_help", "http://help.bribero.example/showdoc/index.php?s=/1&page_id=8" } };
+                for (int i = 0; i < pages.GetLength(0); i++)
+                {
+                    form.Get<TabControl>("tabControl1").SelectedIndex = 0;
+                    form.Press(pages[i, 0]);
+                    Assert.Equal(pages[i, 1], Page(form, "browser_common"));
+                    Assert.Equal("tabPage_broswer", Tab(form));
+                }
                 form.Press("button4");
                 Assert.Equal("tabPage_xzfd", Tab(form));
                 ChromiumWebBrowser browser = App.Field<ChromiumWebBrowser>(form, "browser");
