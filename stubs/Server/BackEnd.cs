@@ -75,8 +75,17 @@ namespace Server
             byte[] answer;
             lock (objects)
             {
-                string text = Answer(request, body, ref status);
-                answer = text == null ? objects[request.Url.AbsolutePath.Substring(1)] : Encoding.UTF8.GetBytes(text);
+                try
+                {
+                    string text = Answer(request, body, ref status);
+                    answer = text == null ? objects[Uri.UnescapeDataString(request.Url.AbsolutePath.Substring(1))] : Encoding.UTF8.GetBytes(text);
+                }
+                catch (KeyNotFoundException)
+                {
+                    //缺少参数
+                    status = 400;
+                    answer = Encoding.UTF8.GetBytes("bad request");
+                }
             }
             context.Response.StatusCode = status;
             context.Response.ContentType = "text/html; charset=utf-8";
