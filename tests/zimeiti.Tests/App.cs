@@ -80,7 +80,7 @@ namespace zimeiti.Tests
 
         public static void Press(this Form form, string name)
         {
-            form.Get<Control>(name).GetType().GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.Get<Control>(name), new object[] { EventArgs.Empty });
+            Call(form.Get<Control>(name), "OnClick", EventArgs.Empty);
         }
 
         //私有字段和方法：浏览器、定时器、定时器和后台任务的处理
