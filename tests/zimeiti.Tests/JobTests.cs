@@ -25,7 +25,7 @@ namespace zimeiti.Tests
         }
 
         //粘贴文字查重，等到费用算出；返回订单编号
-        static string UploadText(FormEx form, string content)
+        internal static string UploadText(FormEx form, string content)
         {
             form.Press("button_paperpass");
             form.Get<TextBox>("textBox_cco_title").Text = "论文标题";

@@ -40,13 +40,7 @@ namespace zimeiti.Tests
         {
             using (FormEx form = App.Open())
             {
-                form.Press("button_paperpass");
-                form.Get<TextBox>("textBox_cco_title").Text = "标题";
-                form.Get<TextBox>("textBox_cco_author").Text = "张三";
-                form.Get<TextBox>("textBox_cc_content").Text = new string('字', 200);
-                form.Press("button_cco_upload");
-                App.Pump(() => form.Get<Label>("label_cc_fee").Text != "");
-                foreach (string code in new[] { "abcd", "nosuch-order", Global.gettrade_code })
+                foreach (string code in new[] { "abcd", "nosuch-order", JobTests.UploadText(form, new string('字', 200)) })
                 {
                     form.Get<TextBox>("textBox_cx_lwcc").Text = code;
                     form.Press("button_cx_lwcc");
