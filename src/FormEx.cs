@@ -1032,7 +1032,8 @@ namespace zimeiti
 
         private void button_cc_lishi_Click(object sender, EventArgs e)
         {
-
+            //查重历史（订单号文件和下载的报告）保存在用户目录，打开它
+            Process.Start("explorer.exe", Path.GetDirectoryName(Global.getdir));
         }
 
         /// <summary>

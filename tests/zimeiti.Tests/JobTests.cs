@@ -431,10 +431,14 @@ namespace zimeiti.Tests
         {
             using (FormEx form = App.Open())
             {
-                File.WriteAllText(App.Opened, "");
-                form.Press("button_user_dir");
-                App.Pump(() => File.ReadAllText(App.Opened) != "");
-                Assert.Equal(Path.GetDirectoryName(Global.getdir), File.ReadAllText(App.Opened).Trim());
+                //用户目录和查重历史都打开用户目录
+                foreach (string button in new[] { "button_user_dir", "button_cc_lishi" })
+                {
+                    File.WriteAllText(App.Opened, "");
+                    form.Press(button);
+                    App.Pump(() => File.ReadAllText(App.Opened) != "");
+                    Assert.Equal(Path.GetDirectoryName(Global.getdir), File.ReadAllText(App.Opened).Trim());
+                }
                 Assert.Equal(Global.getdir, form.Tip("button_user_dir"));
             }
         }
