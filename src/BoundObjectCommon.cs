@@ -23,13 +23,15 @@ namespace zimeiti
 
             string texturl = "http://files.example/" + str;
 
-            HttpWebResponse response = MyHttp.CreateGetHttpResponse(texturl, null, null, null);
-            Stream stream = response.GetResponseStream();
-            StreamReader sr = new StreamReader(stream);
-            string strs = sr.ReadToEnd();
-            Console.Write("返回内容：" + strs);
+            using (HttpWebResponse response = MyHttp.CreateGetHttpResponse(texturl, null, null, null))
+            using (Stream stream = response.GetResponseStream())
+            using (StreamReader sr = new StreamReader(stream))
+            {
+                string strs = sr.ReadToEnd();
+                Console.Write("返回内容：" + strs);
 
-            Global.setalltext(strs);
+                Global.setalltext(strs);
+            }
         }
 
         /**

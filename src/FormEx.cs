@@ -129,18 +129,17 @@ namespace zimeiti
 
             //请求stsapi 获取临时访问凭证
             string url = "http://ossserver.thesisdesk.example/sts/get-token.php";
-            CookieCollection cookies = new CookieCollection();
-            HttpWebResponse rsp = MyHttp.CreateGetHttpResponse(url, null, null, cookies);
-            Stream stream = rsp.GetResponseStream();
-            StreamReader sr = new StreamReader(stream);
-            string tokeninfo = sr.ReadToEnd();
-            string AccessKeyId = GetStr(tokeninfo, "AccessKeyId\":\"", "\"");
-            Console.Write("AccessKeyId：" + AccessKeyId);
-            string AccessKeySecret = GetStr(tokeninfo, "AccessKeySecret\":\"", "\"");
-            string SecurityToken = GetStr(tokeninfo, "SecurityToken\":\"", "\"");
-
             try
             {
+                CookieCollection cookies = new CookieCollection();
+                HttpWebResponse rsp = MyHttp.CreateGetHttpResponse(url, null, null, cookies);
+                Stream stream = rsp.GetResponseStream();
+                StreamReader sr = new StreamReader(stream);
+                string tokeninfo = sr.ReadToEnd();
+                string AccessKeyId = GetStr(tokeninfo, "AccessKeyId\":\"", "\"");
+                Console.Write("AccessKeyId：" + AccessKeyId);
+                string AccessKeySecret = GetStr(tokeninfo, "AccessKeySecret\":\"", "\"");
+                string SecurityToken = GetStr(tokeninfo, "SecurityToken\":\"", "\"");
 
                 OssClient client = new OssClient(accessID, AccessKeyId, AccessKeySecret, SecurityToken);
                 client.PutObject(bucketName, objectKey, localFilename);
@@ -592,6 +591,11 @@ namespace zimeiti
                 Console.Write(ext);
 
                 bool uploadresult = ossUpload(filename, docfile);
+                if (!uploadresult)
+                {
+                    MessageBox.Show("论文上传失败！", "提示：");
+                    return;
+                }
 
                 //调用知网论文上传的界面
                 string posturl = "http://zx.thesisdesk.example/upload-cc-ok";

@@ -124,6 +124,21 @@ namespace zimeiti.Tests
             Assert.True(FormEx.ossUpload(key, file));
         }
 
+        //经另一个代理地址做一件事，之后换回
+        public static void Via(Uri proxy, Action act)
+        {
+            IWebProxy old = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy(proxy);
+            try
+            {
+                act();
+            }
+            finally
+            {
+                WebRequest.DefaultWebProxy = old;
+            }
+        }
+
         public static void Pump(Func<bool> until, int ms = 5000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(ms);

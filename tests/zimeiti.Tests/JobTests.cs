@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Net;
 using System.Text;
 using System.Windows.Forms;
 using CefSharp.WinForms;
@@ -92,6 +93,9 @@ namespace zimeiti.Tests
                 Assert.Equal("151", Global.getfee);
                 Assert.True(form.Get<Button>("button_pay").Enabled);
                 Assert.StartsWith(new string('字', 1001), File.ReadAllText(Global.getdir + "\\" + code + ".txt"));
+                //取临时凭证的服务器连不上：说论文上传失败，不崩溃
+                App.Via(new Uri("http://127.0.0.1:1"), () => form.Press("button_cco_upload"));
+                Assert.Contains("论文上传失败！", App.Messages.Single());
             }
         }
 
@@ -116,6 +120,10 @@ namespace zimeiti.Tests
                 Assert.Equal("中国知网PMLC", form.Get<Label>("label_lw_type").Text);
                 Assert.Equal("603 字符", form.Get<Label>("label_trade_wordnum").Text);
                 Assert.Equal("1.81 元", form.Get<Label>("label_trade_fee").Text);
+                //选好的文档已不在：说论文上传失败，不再向服务器登记
+                File.Delete(docx);
+                form.Press("button_cnki_uploadfile");
+                Assert.Contains("论文上传失败！", App.Messages.Single());
             }
         }
 
@@ -294,7 +302,16 @@ namespace zimeiti.Tests
                 string key = "full-" + Guid.NewGuid().ToString("N") + ".txt";
                 App.Store(key, "服务器上的全文");
                 object common = App.Bound(form, "browser_common", "boundcommon");
-                App.Call(common, "settexturl", key);
+                //读完就关闭连接：经新的代理地址取三次，只用一个连接
+                Uri fresh = new UriBuilder(WebRequest.DefaultWebProxy.GetProxy(new Uri("http://files.example/"))) { Host = "localhost" }.Uri;
+                App.Via(fresh, () =>
+                {
+                    for (int i = 0; i < 3; i++)
+                    {
+                        App.Call(common, "settexturl", key);
+                    }
+                });
+                Assert.Equal(1, ServicePointManager.FindServicePoint(new Uri("http://files.example/"), new WebProxy(fresh)).CurrentConnections);
                 App.Modal = f =>
                 {
                     shown = f.Get<TextBox>("textBox_alltext").Text;
