@@ -121,11 +121,8 @@ namespace zimeiti
         /// <returns></returns>
         public static bool ossUpload(string filename, string filepath)
         {
-            string accessID = "oss-cn-beijing.aliyuncs.com";
+            string endpoint = "oss-cn-beijing.aliyuncs.com";
             string bucketName = "xguser";
-
-            string objectKey = filename;
-            string localFilename = filepath;
 
             //请求stsapi 获取临时访问凭证
             string url = "http://ossserver.thesisdesk.example/sts/get-token.php";
@@ -141,8 +138,8 @@ namespace zimeiti
                 string AccessKeySecret = GetStr(tokeninfo, "AccessKeySecret\":\"", "\"");
                 string SecurityToken = GetStr(tokeninfo, "SecurityToken\":\"", "\"");
 
-                OssClient client = new OssClient(accessID, AccessKeyId, AccessKeySecret, SecurityToken);
-                client.PutObject(bucketName, objectKey, localFilename);
+                OssClient client = new OssClient(endpoint, AccessKeyId, AccessKeySecret, SecurityToken);
+                client.PutObject(bucketName, filename, filepath);
                 return true;
             }
             catch (Exception ex)
