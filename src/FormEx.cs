@@ -922,16 +922,16 @@ namespace zimeiti
 
                 Stream stream = httpWebResponse.GetResponseStream();
 
-                byte[] b_1 = new byte[1024];
+                byte[] buffer = new byte[1024];
 
-                int i_2 = stream.Read(b_1, 0, b_1.Length);
+                int size = stream.Read(buffer, 0, buffer.Length);
                 //写入本地文件
-                while (i_2 > 0)
+                while (size > 0)
                 {
-                    fs.Write(b_1, 0, i_2);
+                    fs.Write(buffer, 0, size);
 
 
-                    i_2 = stream.Read(b_1, 0, b_1.Length);
+                    size = stream.Read(buffer, 0, buffer.Length);
                 }
                 fs.Close();
 
