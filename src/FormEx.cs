@@ -835,9 +835,9 @@ namespace zimeiti
                     Global.settrade_code(trade_code);
                     Global.setcctitle(title);
                     Global.setccauthor(author);
-                    filename = get_uft8(filename);
-                    title = get_uft8(title);
-                    author = get_uft8(author);
+                    filename = get_utf8(filename);
+                    title = get_utf8(title);
+                    author = get_utf8(author);
 
                     string myurl = "http://zx.thesisdesk.example/upload-cc-ok";
                     IDictionary<string, string> parameters = new Dictionary<string, string>();
@@ -881,7 +881,7 @@ namespace zimeiti
         /// String参数 wcString
         /// 返回 转码后的String	 
         /// </summary>
-        public static string get_uft8(string unicodeString)
+        public static string get_utf8(string unicodeString)
         {
             UTF8Encoding utf8 = new UTF8Encoding();
             Byte[] encodedBytes = utf8.GetBytes(unicodeString);
