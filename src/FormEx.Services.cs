@@ -466,8 +466,7 @@ namespace zimeiti
             StreamReader reader = new StreamReader(responseStream);
             string content = reader.ReadToEnd();
             Console.Write("返回内容：" + content);
-            string[] temparr = new string[10];
-            temparr = content.Split('#');
+            string[] temparr = content.Split('#');
             string temp1 = temparr[0];
             if (temp1.Equals("yes"))
             {
@@ -512,7 +511,6 @@ namespace zimeiti
             else
             {
                 string url = "http://zx.bribero.example/get-zpxg-result";
-                string titleinput = textBox_lw_title.Text;
                 IDictionary<string, string> parameters = new Dictionary<string, string>();
                 parameters.Add("jiqima", Global.getjiqima);
                 parameters.Add("trade-code", zpxg_code);
@@ -538,7 +536,6 @@ namespace zimeiti
                     this.pictureBox_forward.Visible = false;
                     string newurl = content;
                     Console.Write("提交网址：" + newurl);
-                    content = "";
                     myr2 = MyHttp.CreateGetHttpResponse(newurl, null, null, null);
                     responseStream = myr2.GetResponseStream();
                     reader = new StreamReader(responseStream);
@@ -598,8 +595,7 @@ namespace zimeiti
                 Console.WriteLine("返回内容：" + content);
                 this.pictureBox_ccdd_1.Visible = false;
                 this.pictureBox_ccdd_2.Visible = false;
-                string[] temparr = new string[10];
-                temparr = content.Split('#');
+                string[] temparr = content.Split('#');
                 string temp1 = temparr[0];
                 if (temp1.Equals("yes"))
                 {

@@ -307,7 +307,7 @@ namespace zimeiti
         public static void savetradecode(string type, string trade_code)
         {
 
-            string time = DateTime.Now.ToLongDateString().ToString() + DateTime.Now.Hour.ToString() + "时" + DateTime.Now.Minute.ToString() + "分" + DateTime.Now.Second.ToString() + "秒";
+            string time = DateTime.Now.ToLongDateString() + DateTime.Now.Hour.ToString() + "时" + DateTime.Now.Minute.ToString() + "分" + DateTime.Now.Second.ToString() + "秒";
             string filename = Global.getdir + type + "_" + time + ".txt";
 
             Console.WriteLine(filename);
